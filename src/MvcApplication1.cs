@@ -15,5 +15,13 @@ namespace MvcApplication1
             AreaRegistration.RegisterAllAreas();
             RegisterRoutes(RouteTable.Routes);
         }
+
+        public static void RegisterRoutes(RouteCollection routes)
+        {
+            routes.MapRoute(
+                "Default",
+                "{controller}/{action}/{id}",
+                new { controller = "Default1", action = "Index", id = UrlParameter.Optional });
+        }
     }
 }
